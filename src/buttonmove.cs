@@ -7,19 +7,19 @@ public class buttonmove : MonoBehaviour
 	public float MyX;
 
 	/// <summary>
-	/// Starts red so the first Update fade applies.
+	/// Starts red, where the fade starts.
 	/// </summary>
 	public Color lerpedColor = Color.red;
 
 	public virtual void Update()
 	{
 		// Fades slowly from red to blue
-		if (lerpedColor == Color.red)
-		    lerpedColor = Color.Lerp (Color.red, Color.blue, Time.time);
+		if (Time.time % 2 < 1)
+		    lerpedColor = Color.Lerp (Color.red, Color.blue, Time.time % 1);
 
 		// Fades slowly from blue to red
-		if (lerpedColor == Color.blue)
-		    lerpedColor = Color.Lerp (Color.blue, Color.red, Time.time);
+		if (Time.time % 2 >= 1)
+		    lerpedColor = Color.Lerp (Color.blue, Color.red, Time.time % 1);
 		// Starts a fresh abc coroutine on every frame, so many can be waiting at once.
 		StartCoroutine_Auto(abc());
 	}
@@ -35,10 +35,10 @@ public class buttonmove : MonoBehaviour
     public virtual IEnumerator abc()
     {
 	    if (lerpedColor == Color.red)
-		    lerpedColor = Color.Lerp (Color.red, Color.blue, Time.time);
+		    lerpedColor = Color.Lerp (Color.red, Color.blue, Time.time % 1);
 	    yield return new WaitForSeconds (3);
 		if (lerpedColor == Color.blue)
-		    lerpedColor = Color.Lerp (Color.blue, Color.red, Time.time);
+		    lerpedColor = Color.Lerp (Color.blue, Color.red, Time.time % 1);
 	}
 	public virtual void Main()
 	{

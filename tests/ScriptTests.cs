@@ -7,21 +7,16 @@ public class ScriptTests
     [Fact]
     public void ButtonFades()
     {
-        Time.time = 0.5f;
         var button = new buttonmove();
-        button.Update();
-        button.OnGUI();
-        Assert.Equal(new Color(0.5f, 0, 0.5f, 1), GUI.backgroundColor);
-        Assert.Equal(GUI.backgroundColor, GUI.contentColor);
-        Time.time = 1;
-        button = new buttonmove();
-        button.StartCoroutine_Auto(button.abc());
-        Time.time = 3.9f;
-        button.ResumeCoroutines();
-        Assert.Equal(Color.blue, button.lerpedColor);
-        Time.time = 4;
-        button.ResumeCoroutines();
-        Assert.Equal(Color.red, button.lerpedColor);
+        foreach (var (time, red) in new[] { (0.5f, 0.5f), (1, 0), (1.5f, 0.5f), (2, 1), (5, 0) })
+        {
+            Time.time = time;
+            button.Update();
+            button.ResumeCoroutines();
+            button.OnGUI();
+            Assert.Equal(new Color(red, 0, 1 - red, 1), GUI.backgroundColor);
+            Assert.Equal(GUI.backgroundColor, GUI.contentColor);
+        }
     }
 
     [Fact]
