@@ -20,8 +20,8 @@ public class buttonmove : MonoBehaviour
 		// Fades slowly from blue to red
 		if (Time.time % 2 >= 1)
 		    lerpedColor = Color.Lerp (Color.blue, Color.red, Time.time % 1);
-		// Starts a fresh abc coroutine on every frame, so many can be waiting at once.
-		StartCoroutine_Auto(abc());
+		// Starts a fresh FadeAndBack coroutine on every frame, so many can be waiting at once.
+		StartCoroutine_Auto(FadeAndBack());
 	}
 
 	public virtual void OnGUI()
@@ -32,7 +32,7 @@ public class buttonmove : MonoBehaviour
 		GUI.Button(new Rect(10, 10, 70, 30), "A button");
     }
 
-    public virtual IEnumerator abc()
+    public virtual IEnumerator FadeAndBack()
     {
 	    if (lerpedColor == Color.red)
 		    lerpedColor = Color.Lerp (Color.red, Color.blue, Time.time % 1);
